@@ -1243,6 +1243,36 @@ namespace Microsoft.Crm.Isv.Customizations {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum ReportsTypeReportReporttypecode {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum ReportsTypeReportReportVisbility {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
@@ -1346,5 +1376,28 @@ namespace Microsoft.Crm.Isv.Customizations {
                 this.typeFieldSpecified = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public enum SystemFormType {
+        
+        main,
+        
+        preview,
+        
+        appointmentBook,
+        
+        minicampaignbo,
+        
+        mobile,
+        
+        dashboard,
+        
+        other,
+        
+        quick,
+        
+        quickCreate,
     }
 }

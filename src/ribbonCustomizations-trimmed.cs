@@ -566,6 +566,30 @@ namespace Microsoft.Crm.Isv.Customizations
 		public LocalizedLabel[] ToolTip { get; set; }
 	}
 
+	[Serializable]
+	public class LocalizedTitles
+	{
+		/// <summary>
+		/// Each LocalizedLabel is written as a Title element directly under Titles, with no
+		/// extra wrapper.
+		/// </summary>
+		[XmlElement("Title")]
+		public LocalizedLabel[] Title { get; set; }
+	}
+
+	[Serializable]
+	public class LocalizedLabel
+	{
+		/// <summary>
+		/// The language code, kept as text so it is written back exactly as read.
+		/// </summary>
+		[XmlAttribute()]
+		public string LCID { get; set; }
+
+		[XmlAttribute()]
+		public string Text { get; set; }
+	}
+
     [Serializable]
     [XmlType(AnonymousType = true)]
     public class EntityNodeNavBar
