@@ -461,8 +461,9 @@ namespace Microsoft.Crm.Isv.Customizations
 	{
 
 		/// <summary>
-		/// A ToolBarSpacer element deserializes to a plain object; its content is not read into any
-		/// member. On writing, an entry whose runtime type is exactly object becomes ToolBarSpacer
+		/// An empty ToolBarSpacer element deserializes to a plain object; one with attributes or text
+		/// reads as an XmlNode[] holding them, which is written back as ToolBarSpacer. On writing, an
+		/// entry whose runtime type is exactly object becomes ToolBarSpacer
 		/// and a ToolBarButton becomes Button, so buttons and spacers keep their relative order.
 		/// </summary>
 		[XmlElement("ToolBarSpacer", typeof(object))]
